@@ -1,0 +1,58 @@
+using Microsoft.Win32;
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace ClassicPlayer
+{
+    internal static class Program
+    {
+        // built in default paths
+        public static string dir = "C:\\ROMs";
+        /// <summary>
+        /// Each path starts with a separator and is added straight after dir, e.g. "C:\ROMs" + NES
+        /// gives C:\ROMs\NES\fceux.exe.
+        /// </summary>
+        public static string NES = "\\NES\\fceux.exe";
+        public static string SNES = "\\SNES\\bsnes.exe";
+        public static string SMB1 = "\\Roms\\Super Mario Bros.nes";
+        public static string SMB2 = "\\Roms\\Super Mario Bros 2.nes";
+        public static string SMB3 = "\\Roms\\Super Mario Bros 3.nes";
+        public static string SMB4 = "\\Roms\\Super Mario World.sfc";
+        public static string LOZ1 = "\\Roms\\The Legend of Zelda.nes";
+        public static string LOZ2 = "\\Roms\\Zelda II - The Adventure of Link.nes";
+        public static string LOZ3 = "\\Roms\\The Legend of Zelda - A Link to the Past.sfc";
+
+        [STAThread]
+        private static void Main()
+        {
+            // writing the emulators and ROM files to designated directories
+            Directory.CreateDirectory("C:\\ROMs\\Roms");
+            // This also creates the SNES folder, which the bsnes.exe write needs.
+            Directory.CreateDirectory("C:\\ROMs\\SNES\\Super Famicom.sys");
+            Directory.CreateDirectory("C:\\ROMs\\NES");
+            // Every file is rewritten on each start, before the window shows, so a failed write
+            // ends the program with no form.
+            File.WriteAllBytes("C:\\ROMs\\Roms\\Super Mario Bros.nes", Properties.Resources.Super_Mario_Bros);
+            File.WriteAllBytes("C:\\ROMs\\Roms\\Super Mario Bros 2.nes", Properties.Resources.Super_Mario_Bros_2);
+            File.WriteAllBytes("C:\\ROMs\\Roms\\Super Mario Bros 3.nes", Properties.Resources.Super_Mario_Bros_3);
+            File.WriteAllBytes("C:\\ROMs\\Roms\\Super Mario World.sfc", Properties.Resources.Super_Mario_World);
+            File.WriteAllBytes("C:\\ROMs\\Roms\\The Legend of Zelda.nes", Properties.Resources.The_Legend_of_Zelda);
+            File.WriteAllBytes("C:\\ROMs\\Roms\\Zelda II - The Adventure of Link.nes", Properties.Resources.Zelda_II___The_Adventure_of_Link);
+            File.WriteAllBytes("C:\\ROMs\\Roms\\The Legend of Zelda - A Link to the Past.sfc", Properties.Resources.The_Legend_of_Zelda___A_Link_to_the_Past);
+            File.WriteAllBytes("C:\\ROMs\\NES\\7z.dll", Properties.Resources._7z);
+            File.WriteAllBytes("C:\\ROMs\\NES\\fceu98.cfg", Properties.Resources.fceu98);
+            File.WriteAllBytes("C:\\ROMs\\NES\\fceux.chm", Properties.Resources.fceux);
+            File.WriteAllBytes("C:\\ROMs\\NES\\fceux.exe", Properties.Resources.fceux1);
+            File.WriteAllBytes("C:\\ROMs\\SNES\\bsnes.exe", Properties.Resources.bsnes);
+            File.WriteAllBytes("C:\\ROMs\\SNES\\Super Famicom.sys\\manifext.xml", Properties.Resources.manifest);
+            File.WriteAllBytes("C:\\ROMs\\SNES\\Super Famicom.sys\\spc700.rom", Properties.Resources.spc700);
+
+            // default form creation
+            Application.EnableVisualStyles();
+            // This must run before the first window is created, or it throws.
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Form1());
+        }
+    }
+}
