@@ -24,29 +24,32 @@ namespace ClassicPlayer
         public static string LOZ3 = "\\Roms\\The Legend of Zelda - A Link to the Past.sfc";
 
         [STAThread]
-        private static void Main()
+        private static void Main(string[] args)
         {
+            // an optional first argument replaces the built in default folder
+            if (args.Length > 0)
+                dir = args[0];
             // writing the emulators and ROM files to designated directories
-            Directory.CreateDirectory("C:\\ROMs\\Roms");
+            Directory.CreateDirectory(dir + "\\Roms");
             // This also creates the SNES folder, which the bsnes.exe write needs.
-            Directory.CreateDirectory("C:\\ROMs\\SNES\\Super Famicom.sys");
-            Directory.CreateDirectory("C:\\ROMs\\NES");
+            Directory.CreateDirectory(dir + "\\SNES\\Super Famicom.sys");
+            Directory.CreateDirectory(dir + "\\NES");
             // Every file is rewritten on each start, before the window shows, so a failed write
             // ends the program with no form.
-            File.WriteAllBytes("C:\\ROMs\\Roms\\Super Mario Bros.nes", Properties.Resources.Super_Mario_Bros);
-            File.WriteAllBytes("C:\\ROMs\\Roms\\Super Mario Bros 2.nes", Properties.Resources.Super_Mario_Bros_2);
-            File.WriteAllBytes("C:\\ROMs\\Roms\\Super Mario Bros 3.nes", Properties.Resources.Super_Mario_Bros_3);
-            File.WriteAllBytes("C:\\ROMs\\Roms\\Super Mario World.sfc", Properties.Resources.Super_Mario_World);
-            File.WriteAllBytes("C:\\ROMs\\Roms\\The Legend of Zelda.nes", Properties.Resources.The_Legend_of_Zelda);
-            File.WriteAllBytes("C:\\ROMs\\Roms\\Zelda II - The Adventure of Link.nes", Properties.Resources.Zelda_II___The_Adventure_of_Link);
-            File.WriteAllBytes("C:\\ROMs\\Roms\\The Legend of Zelda - A Link to the Past.sfc", Properties.Resources.The_Legend_of_Zelda___A_Link_to_the_Past);
-            File.WriteAllBytes("C:\\ROMs\\NES\\7z.dll", Properties.Resources._7z);
-            File.WriteAllBytes("C:\\ROMs\\NES\\fceu98.cfg", Properties.Resources.fceu98);
-            File.WriteAllBytes("C:\\ROMs\\NES\\fceux.chm", Properties.Resources.fceux);
-            File.WriteAllBytes("C:\\ROMs\\NES\\fceux.exe", Properties.Resources.fceux1);
-            File.WriteAllBytes("C:\\ROMs\\SNES\\bsnes.exe", Properties.Resources.bsnes);
-            File.WriteAllBytes("C:\\ROMs\\SNES\\Super Famicom.sys\\manifext.xml", Properties.Resources.manifest);
-            File.WriteAllBytes("C:\\ROMs\\SNES\\Super Famicom.sys\\spc700.rom", Properties.Resources.spc700);
+            File.WriteAllBytes(dir + "\\Roms\\Super Mario Bros.nes", Properties.Resources.Super_Mario_Bros);
+            File.WriteAllBytes(dir + "\\Roms\\Super Mario Bros 2.nes", Properties.Resources.Super_Mario_Bros_2);
+            File.WriteAllBytes(dir + "\\Roms\\Super Mario Bros 3.nes", Properties.Resources.Super_Mario_Bros_3);
+            File.WriteAllBytes(dir + "\\Roms\\Super Mario World.sfc", Properties.Resources.Super_Mario_World);
+            File.WriteAllBytes(dir + "\\Roms\\The Legend of Zelda.nes", Properties.Resources.The_Legend_of_Zelda);
+            File.WriteAllBytes(dir + "\\Roms\\Zelda II - The Adventure of Link.nes", Properties.Resources.Zelda_II___The_Adventure_of_Link);
+            File.WriteAllBytes(dir + "\\Roms\\The Legend of Zelda - A Link to the Past.sfc", Properties.Resources.The_Legend_of_Zelda___A_Link_to_the_Past);
+            File.WriteAllBytes(dir + "\\NES\\7z.dll", Properties.Resources._7z);
+            File.WriteAllBytes(dir + "\\NES\\fceu98.cfg", Properties.Resources.fceu98);
+            File.WriteAllBytes(dir + "\\NES\\fceux.chm", Properties.Resources.fceux);
+            File.WriteAllBytes(dir + "\\NES\\fceux.exe", Properties.Resources.fceux1);
+            File.WriteAllBytes(dir + "\\SNES\\bsnes.exe", Properties.Resources.bsnes);
+            File.WriteAllBytes(dir + "\\SNES\\Super Famicom.sys\\manifest.xml", Properties.Resources.manifest);
+            File.WriteAllBytes(dir + "\\SNES\\Super Famicom.sys\\spc700.rom", Properties.Resources.spc700);
 
             // default form creation
             Application.EnableVisualStyles();
