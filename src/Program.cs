@@ -36,18 +36,18 @@ namespace ClassicPlayer
             Directory.CreateDirectory(dir + "\\NES");
             // Every file is rewritten on each start, before the window shows, so a failed write
             // ends the program with no form.
-            File.WriteAllBytes(dir + "\\Roms\\Super Mario Bros.nes", Properties.Resources.Super_Mario_Bros);
-            File.WriteAllBytes(dir + "\\Roms\\Super Mario Bros 2.nes", Properties.Resources.Super_Mario_Bros_2);
-            File.WriteAllBytes(dir + "\\Roms\\Super Mario Bros 3.nes", Properties.Resources.Super_Mario_Bros_3);
-            File.WriteAllBytes(dir + "\\Roms\\Super Mario World.sfc", Properties.Resources.Super_Mario_World);
-            File.WriteAllBytes(dir + "\\Roms\\The Legend of Zelda.nes", Properties.Resources.The_Legend_of_Zelda);
-            File.WriteAllBytes(dir + "\\Roms\\Zelda II - The Adventure of Link.nes", Properties.Resources.Zelda_II___The_Adventure_of_Link);
-            File.WriteAllBytes(dir + "\\Roms\\The Legend of Zelda - A Link to the Past.sfc", Properties.Resources.The_Legend_of_Zelda___A_Link_to_the_Past);
+            File.WriteAllBytes(dir + SMB1, Properties.Resources.Super_Mario_Bros);
+            File.WriteAllBytes(dir + SMB2, Properties.Resources.Super_Mario_Bros_2);
+            File.WriteAllBytes(dir + SMB3, Properties.Resources.Super_Mario_Bros_3);
+            File.WriteAllBytes(dir + SMB4, Properties.Resources.Super_Mario_World);
+            File.WriteAllBytes(dir + LOZ1, Properties.Resources.The_Legend_of_Zelda);
+            File.WriteAllBytes(dir + LOZ2, Properties.Resources.Zelda_II___The_Adventure_of_Link);
+            File.WriteAllBytes(dir + LOZ3, Properties.Resources.The_Legend_of_Zelda___A_Link_to_the_Past);
             File.WriteAllBytes(dir + "\\NES\\7z.dll", Properties.Resources._7z);
             File.WriteAllBytes(dir + "\\NES\\fceu98.cfg", Properties.Resources.fceu98);
             File.WriteAllBytes(dir + "\\NES\\fceux.chm", Properties.Resources.fceux);
-            File.WriteAllBytes(dir + "\\NES\\fceux.exe", Properties.Resources.fceux1);
-            File.WriteAllBytes(dir + "\\SNES\\bsnes.exe", Properties.Resources.bsnes);
+            File.WriteAllBytes(dir + NES, Properties.Resources.fceux1);
+            File.WriteAllBytes(dir + SNES, Properties.Resources.bsnes);
             File.WriteAllBytes(dir + "\\SNES\\Super Famicom.sys\\manifest.xml", Properties.Resources.manifest);
             File.WriteAllBytes(dir + "\\SNES\\Super Famicom.sys\\spc700.rom", Properties.Resources.spc700);
 
