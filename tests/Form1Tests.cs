@@ -77,7 +77,7 @@ namespace ClassicPlayer.Tests
             {
                 Point corner = HoverCorner();
                 Assert.True(OnForm(() => Find("btnDirectory").Visible));
-                Pointer($"mousemove {corner.X + Find("btnDirectory").Width} {corner.Y}");
+                Pointer($"mousemove {corner.X + OnForm(() => Find("btnDirectory").Width)} {corner.Y}");
                 Assert.False(OnForm(() => Find("btnDirectory").Visible));
                 ChooseFolder(other, "OK");
                 Process played = Play("btnSMB1");
