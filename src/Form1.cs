@@ -53,7 +53,7 @@ namespace ClassicPlayer
         private void Form1_MouseMove(object sender, MouseEventArgs e)
         {
             // show this button only when hovering the mouse over its location
-            if (btnDirectory.Bounds.Contains(e.Location) && !btnDirectory.Visible)
+            if (btnDirectory.Bounds.Contains(e.Location))
                 btnDirectory.Show();
             else
                 btnDirectory.Hide();
@@ -66,6 +66,7 @@ namespace ClassicPlayer
             // on.
             if (FBD.ShowDialog() == DialogResult.OK)
                 Program.dir = FBD.SelectedPath;   // any number of variants are possible, here we just use SelectedPath   
+            FBD.Dispose();
         }
 
         private void btnROM_Click(object sender, EventArgs e)
@@ -88,6 +89,7 @@ namespace ClassicPlayer
                 case "btnLOZ2": args += Program.LOZ2 + "\""; break;
                 case "btnLOZ3": args += Program.LOZ3 + "\""; platform = Program.dir + Program.SNES; break;
             }
+            proc?.Dispose();
             proc = Process.Start(platform, args);
         }
     }
