@@ -46,7 +46,7 @@ namespace ClassicPlayer
                 ReleaseCapture();
                 // Capture is released first so the following caption message lets Windows drag the
                 // borderless form.
-                SendMessage(this.Handle, Form1.WM_NCLBUTTONDOWN, Form1.HT_CAPTION, 0);
+                SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
 
